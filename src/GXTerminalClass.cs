@@ -619,6 +619,70 @@ namespace LorraTec
              set;
          }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnReceived(IGXTerminalEvents_OnReceivedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnReceived(IGXTerminalEvents_OnReceivedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnError(IGXTerminalEvents_OnErrorEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnError(IGXTerminalEvents_OnErrorEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMediaStateChange(IGXTerminalEvents_OnMediaStateChangeEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMediaStateChange(IGXTerminalEvents_OnMediaStateChangeEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDiagnosticEventsOccured(IGXTerminalEvents_OnDiagnosticEventsOccuredEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDiagnosticEventsOccured(IGXTerminalEvents_OnDiagnosticEventsOccuredEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClientConnected(IGXTerminalEvents_OnClientConnectedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClientConnected(IGXTerminalEvents_OnClientConnectedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnClientDisconnected(IGXTerminalEvents_OnClientDisconnectedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnClientDisconnected(IGXTerminalEvents_OnClientDisconnectedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnAcceptClient(IGXTerminalEvents_OnAcceptClientEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnAcceptClient(IGXTerminalEvents_OnAcceptClientEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents_Event.add_OnReceived(IGXEvents_OnReceivedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents_Event.remove_OnReceived(IGXEvents_OnReceivedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents_Event.add_OnError(IGXEvents_OnErrorEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents_Event.remove_OnError(IGXEvents_OnErrorEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.add_OnReceived(IGXEvents_OnReceivedEventHandler_2 p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.remove_OnReceived(IGXEvents_OnReceivedEventHandler_2 p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.add_OnError(IGXEvents_OnErrorEventHandler_2 p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.remove_OnError(IGXEvents_OnErrorEventHandler_2 p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.add_OnMediaStateChange(IGXEvents2_OnMediaStateChangeEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.remove_OnMediaStateChange(IGXEvents2_OnMediaStateChangeEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.add_OnClientConnected(IGXEvents2_OnClientConnectedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.remove_OnClientConnected(IGXEvents2_OnClientConnectedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.add_OnClientDisconnected(IGXEvents2_OnClientDisconnectedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.remove_OnClientDisconnected(IGXEvents2_OnClientDisconnectedEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.add_OnAcceptClient(IGXEvents2_OnAcceptClientEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.remove_OnAcceptClient(IGXEvents2_OnAcceptClientEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.add_OnDirty(IGXEvents2_OnDirtyEventHandler p_Delegate);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IGXEvents2_Event.remove_OnDirty(IGXEvents2_OnDirtyEventHandler p_Delegate);
         #endregion Methods
     }
 
