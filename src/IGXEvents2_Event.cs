@@ -1,5 +1,8 @@
 namespace LorraTec
 {
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(IGXEvents2), typeof(IGXEvents2_EventProvider))]
     public interface IGXEvents2_Event
     {
         void add_OnReceived(IGXEvents_OnReceivedEventHandler_2 p_Delegate);
