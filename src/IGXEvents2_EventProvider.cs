@@ -1,6 +1,6 @@
 /*
  * The event provider for IGXEvents2, in the same pattern as the two providers in
- * Interop.LorraTec.cs: one sink helper per add_ call, advised on the connection point of
+ * EventProviders.cs: one sink helper per add_ call, advised on the connection point of
  * IGXEvents2 and unadvised by its cookie.
  */
 namespace LorraTec
