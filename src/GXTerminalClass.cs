@@ -40,7 +40,7 @@ namespace LorraTec
         public virtual extern void ResetByteCounters();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(17)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object GetAvailableLocaleIdentifiers();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -83,61 +83,61 @@ namespace LorraTec
         extern void IGXTerminal.Send([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Data, [System.Runtime.InteropServices.In] GX_VARTYPE DataType = GX_VARTYPE.GX_VT_NONE);
         extern int IGXTerminal.BitRate {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern GX_PARITY IGXTerminal.Parity {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern bool IGXTerminal.ParityCheck {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern GX_DTR IGXTerminal.DataTerminalReady {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern GX_RTS IGXTerminal.RequestToSend {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern string IGXTerminal.Port {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
              set;
@@ -149,16 +149,16 @@ namespace LorraTec
         extern void IGXTerminal.Close();
         extern bool IGXTerminal.IsOpen {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
         extern GX_STOPBIT IGXTerminal.StopBits {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
@@ -175,20 +175,20 @@ namespace LorraTec
 
         extern GX_FLOW IGXTerminal.FlowControl {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern GX_BYTESIZE IGXTerminal.DataBits {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
@@ -197,17 +197,17 @@ namespace LorraTec
         extern bool IGXTerminal.Properties([System.Runtime.InteropServices.In][System.Runtime.InteropServices.ComAliasName("LorraTec.LONG_PTR")] int ParentWindow = 0);
         extern bool IGXTerminal.IsServer {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern int IGXTerminal.ClientCount {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
@@ -217,61 +217,61 @@ namespace LorraTec
         extern void IGXTerminal3.Send([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Data, [System.Runtime.InteropServices.In] GX_VARTYPE DataType = GX_VARTYPE.GX_VT_NONE);
         extern int IGXTerminal3.BitRate {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern GX_PARITY IGXTerminal3.Parity {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern bool IGXTerminal3.ParityCheck {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern GX_DTR IGXTerminal3.DataTerminalReady {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern GX_RTS IGXTerminal3.RequestToSend {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern string IGXTerminal3.Port {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
              set;
@@ -283,16 +283,16 @@ namespace LorraTec
         extern void IGXTerminal3.Close();
         extern bool IGXTerminal3.IsOpen {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
         extern GX_STOPBIT IGXTerminal3.StopBits {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
@@ -309,20 +309,20 @@ namespace LorraTec
 
         extern GX_FLOW IGXTerminal3.FlowControl {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern GX_BYTESIZE IGXTerminal3.DataBits {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
@@ -331,17 +331,17 @@ namespace LorraTec
         extern bool IGXTerminal3.Properties([System.Runtime.InteropServices.In][System.Runtime.InteropServices.ComAliasName("LorraTec.LONG_PTR")] int ParentWindow = 0);
         extern bool IGXTerminal3.IsServer {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern int IGXTerminal3.ClientCount {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
@@ -349,7 +349,7 @@ namespace LorraTec
         extern bool IGXTerminal3.SendSync([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object SendData, [System.Runtime.InteropServices.In] GX_VARTYPE DataType, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ReplyTerminator, [System.Runtime.InteropServices.In] int ReplyByteCnt, [System.Runtime.InteropServices.In] int WaitTime, [System.Runtime.InteropServices.In] bool CopyAllData, [System.Runtime.InteropServices.In] GX_VARTYPE ReplyDataType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object ReplyData);
         extern int IGXTerminal3.ReplyDataSize {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
@@ -360,23 +360,23 @@ namespace LorraTec
         extern bool IGXTerminal3.WaitMoreReplyData([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ReplyTerminator, [System.Runtime.InteropServices.In] int ReplyByteCnt, [System.Runtime.InteropServices.In] int WaitTime, [System.Runtime.InteropServices.In] bool CopyAllData, [System.Runtime.InteropServices.In] GX_VARTYPE ReplyDataType, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Out][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
         extern bool IGXTerminal3.SendSyncComplete {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         extern int IGXTerminal3.BytesSent {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
         extern int IGXTerminal3.BytesReceived {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
@@ -384,16 +384,16 @@ namespace LorraTec
         extern void IGXTerminal3.ResetByteCounters();
         extern int IGXTerminal3.LocaleIdentifier {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         extern object IGXTerminal3.GetAvailableLocaleIdentifiers();
         extern GX_COM_DIAGNOSTIC IGXTerminal3.UseCommunicationDiagnostics {
@@ -409,10 +409,10 @@ namespace LorraTec
         extern object IGXTerminal3.GetAvailablePorts();
         extern bool IGXTerminal3.PINCodeEnabled {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
@@ -430,11 +430,11 @@ namespace LorraTec
 
         extern string IGXTerminal3.PINCode {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x4)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
              [param: System.Runtime.InteropServices.In]
              [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
              set;
@@ -477,14 +477,14 @@ namespace LorraTec
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string SendATCommand([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Command, [System.Runtime.InteropServices.In] int WaitTime, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ExpectedResult);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         extern void IGXMedia.Close();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void Copy([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object Target);
         extern bool IGXMedia.IsOpen {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
@@ -501,14 +501,14 @@ namespace LorraTec
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool IGXMedia.Equals([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object Value);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         extern void IGXMedia2.Close();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         extern void IGXMedia2.Copy([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object Target);
         extern bool IGXMedia2.IsOpen {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
@@ -543,23 +543,23 @@ namespace LorraTec
         extern void IGXMedia2.SetSettings([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string XMLData);
         extern int IGXMedia2.LocaleIdentifier {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              [param: System.Runtime.InteropServices.In]
              set;
          }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         extern object IGXMedia2.GetAvailableLocaleIdentifiers();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SendSync([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object SendData, [System.Runtime.InteropServices.In] GX_VARTYPE DataType, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Receiver, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ReplyTerminator, [System.Runtime.InteropServices.In] int ReplyByteCnt, [System.Runtime.InteropServices.In] int WaitTime, [System.Runtime.InteropServices.In] bool CopyAllData, [System.Runtime.InteropServices.In] GX_VARTYPE ReplyDataType, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object ReplyData);
         extern int IGXMedia2.ReplyDataSize {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
@@ -578,13 +578,13 @@ namespace LorraTec
 
         extern ulong IGXMedia2.BytesSent {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 
         extern ulong IGXMedia2.BytesReceived {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-             [System.Runtime.InteropServices.TypeLibFunc((short)0x440)]
+             [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
              get;
          }
 

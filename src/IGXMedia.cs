@@ -6,11 +6,11 @@ namespace LorraTec
     // The first commit gives no IID and no DISPIDs for this interface, so none are declared here.
     public interface IGXMedia
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Close();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Copy([In, MarshalAs(UnmanagedType.IUnknown)] object Target);
-        bool IsOpen { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x440)] get; }
+        bool IsOpen { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void LoadSettings([In, MarshalAs(UnmanagedType.BStr)] string RegPath, [In] bool LocalMachine);
         [MethodImpl(MethodImplOptions.InternalCall)]

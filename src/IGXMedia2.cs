@@ -6,11 +6,11 @@ namespace LorraTec
     // The first commit gives no IID and no DISPIDs for this interface, so none are declared here.
     public interface IGXMedia2
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Close();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Copy([In, MarshalAs(UnmanagedType.IUnknown)] object Target);
-        bool IsOpen { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x440)] get; }
+        bool IsOpen { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void LoadSettings([In, MarshalAs(UnmanagedType.BStr)] string RegPath, [In] bool LocalMachine);
         string Name { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -30,21 +30,21 @@ namespace LorraTec
         string GetSettings();
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetSettings([In, MarshalAs(UnmanagedType.BStr)] string XMLData);
-        int LocaleIdentifier { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x440)] [param: In] set; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        int LocaleIdentifier { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetAvailableLocaleIdentifiers();
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool SendSync([In, MarshalAs(UnmanagedType.Struct)] object SendData, [In] GX_VARTYPE DataType, [In, MarshalAs(UnmanagedType.Struct)] object Receiver, [In, MarshalAs(UnmanagedType.Struct)] object ReplyTerminator, [In] int ReplyByteCnt, [In] int WaitTime, [In] bool CopyAllData, [In] GX_VARTYPE ReplyDataType, [MarshalAs(UnmanagedType.Struct)] out object ReplyData);
-        int ReplyDataSize { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x440)] get; }
+        int ReplyDataSize { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetReplyData([In] GX_VARTYPE ReplyDataType);
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool WaitMoreReplyData([In, MarshalAs(UnmanagedType.Struct)] object ReplyTerminator, [In] int ReplyByteCnt, [In] int WaitTime, [In] bool CopyAllData, [In] GX_VARTYPE ReplyDataType, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
         bool SendSyncComplete { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
-        ulong BytesSent { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x440)] get; }
-        ulong BytesReceived { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x440)] get; }
+        ulong BytesSent { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] get; }
+        ulong BytesReceived { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ResetByteCounters();
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace LorraTec
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("2DBAA414-D332-4230-822D-F55523B043FD"), TypeLibType((short) 0x1040)]
+    [Guid("2DBAA414-D332-4230-822D-F55523B043FD"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IGXTerminal2 : IGXTerminal
     {
@@ -28,7 +28,7 @@ namespace LorraTec
         bool WaitMoreReplyData([In, MarshalAs(UnmanagedType.Struct)] object ReplyTerminator, [In] int ReplyByteCnt, [In] int WaitTime, [In] bool CopyAllData, [In] GX_VARTYPE ReplyDataType, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)]
         void ResetByteCounters();
-        [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetAvailableLocaleIdentifiers();
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall)]

@@ -14,55 +14,55 @@ namespace LorraTec
         [DispId(2)]
         int BitRate
         {
-            [TypeLibFunc((short)4), DispId(2)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(2)]
             get;
-            [DispId(2), TypeLibFunc((short)4)]
+            [DispId(2), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [param: In]
             set;
         }
         [DispId(3)]
         GX_PARITY Parity
         {
-            [DispId(3), TypeLibFunc((short)4)]
+            [DispId(3), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
-            [TypeLibFunc((short)4), DispId(3)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(3)]
             [param: In]
             set;
         }
         [DispId(4)]
         bool ParityCheck
         {
-            [TypeLibFunc((short)4), DispId(4)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(4)]
             get;
-            [DispId(4), TypeLibFunc((short)4)]
+            [DispId(4), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [param: In]
             set;
         }
         [DispId(5)]
         GX_DTR DataTerminalReady
         {
-            [DispId(5), TypeLibFunc((short)1088)]
+            [DispId(5), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
-            [TypeLibFunc((short)1088), DispId(5)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(5)]
             [param: In]
             set;
         }
         [DispId(6)]
         GX_RTS RequestToSend
         {
-            [DispId(6), TypeLibFunc((short)1088)]
+            [DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
-            [DispId(6), TypeLibFunc((short)1088)]
+            [DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
         [DispId(7)]
         string Port
         {
-            [DispId(7), TypeLibFunc((short)4)]
+            [DispId(7), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [TypeLibFunc((short)4), DispId(7)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(7)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
@@ -73,15 +73,15 @@ namespace LorraTec
         [DispId(10)]
         bool IsOpen
         {
-            [DispId(10), TypeLibFunc((short)1088)]
+            [DispId(10), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         [DispId(12)]
         GX_STOPBIT StopBits
         {
-            [TypeLibFunc((short)4), DispId(12)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(12)]
             get;
-            [TypeLibFunc((short)4), DispId(12)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(12)]
             [param: In]
             set;
         }
@@ -98,18 +98,18 @@ namespace LorraTec
         [DispId(13)]
         GX_FLOW FlowControl
         {
-            [TypeLibFunc((short)4), DispId(13)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(13)]
             get;
-            [TypeLibFunc((short)4), DispId(13)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(13)]
             [param: In]
             set;
         }
         [DispId(14)]
         GX_BYTESIZE DataBits
         {
-            [DispId(14), TypeLibFunc((short)4)]
+            [DispId(14), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
-            [TypeLibFunc((short)4), DispId(14)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(14)]
             [param: In]
             set;
         }
@@ -118,16 +118,16 @@ namespace LorraTec
         [DispId(25)]
         bool IsServer
         {
-            [TypeLibFunc((short)4), DispId(25)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(25)]
             get;
-            [DispId(25), TypeLibFunc((short)4)]
+            [DispId(25), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [param: In]
             set;
         }
         [DispId(26)]
         int ClientCount
         {
-            [TypeLibFunc((short)1088), DispId(26)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(26)]
             get;
         }
         [DispId(1610809344)]
@@ -135,7 +135,7 @@ namespace LorraTec
         [DispId(1610809345)]
         int ReplyDataSize
         {
-            [TypeLibFunc((short)1088), DispId(1610809345)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(1610809345)]
             get;
         }
         [DispId(1610809346)]
@@ -146,22 +146,22 @@ namespace LorraTec
         [DispId(24)]
         bool SendSyncComplete
         {
-            [DispId(24), TypeLibFunc((short)1088)]
+            [DispId(24), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
-            [TypeLibFunc((short)1088), DispId(24)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(24)]
             [param: In]
             set;
         }
         [DispId(1610809350)]
         int BytesSent
         {
-            [TypeLibFunc((short)1088), DispId(1610809350)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(1610809350)]
             get;
         }
         [DispId(1610809351)]
         int BytesReceived
         {
-            [DispId(1610809351), TypeLibFunc((short)1088)]
+            [DispId(1610809351), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         [DispId(1610809352)]
@@ -169,13 +169,13 @@ namespace LorraTec
         [DispId(16)]
         int LocaleIdentifier
         {
-            [TypeLibFunc((short)1088), DispId(16)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(16)]
             get;
-            [DispId(16), TypeLibFunc((short)1088)]
+            [DispId(16), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
-        [DispId(17), TypeLibFunc((short)64)]
+        [DispId(17), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetAvailableLocaleIdentifiers();
         [DispId(18)]
@@ -193,9 +193,9 @@ namespace LorraTec
         [DispId(20)]
         bool PINCodeEnabled
         {
-            [DispId(20), TypeLibFunc((short)4)]
+            [DispId(20), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
-            [DispId(20), TypeLibFunc((short)4)]
+            [DispId(20), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [param: In]
             set;
         }
@@ -214,10 +214,10 @@ namespace LorraTec
         [DispId(28)]
         string PINCode
         {
-            [DispId(28), TypeLibFunc((short)4)]
+            [DispId(28), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [DispId(28), TypeLibFunc((short)4)]
+            [DispId(28), TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             set;
         }
