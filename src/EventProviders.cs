@@ -42,7 +42,7 @@ namespace LorraTec
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // Fixed sixteen-byte interface ID used to select the event connection point; the sink
             // helper type handed to Advise has to answer for this same interface.
-            System.Guid CLSID_IGXTerminalEvents = new System.Guid(new byte[] {
+            System.Guid IID_IGXTerminalEvents = new System.Guid(new byte[] {
                                                                                  0x60,
                                                                                  0x55, 
                                                                                  0x8a,
@@ -61,10 +61,10 @@ namespace LorraTec
                                                                                  0xf2 } );
 
             // Find the right connection point.
-            m_ConnectionPointContainer.FindConnectionPoint( ref CLSID_IGXTerminalEvents, out tempConnectionPoint );
+            m_ConnectionPointContainer.FindConnectionPoint( ref IID_IGXTerminalEvents, out tempConnectionPoint );
             // Only this assignment marks the provider as initialized, so a later add_ call will
             // not repeat the lookup.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
 
             // A new list is created on each Init, so helpers from before a full release are never
             // carried over.
@@ -603,7 +603,7 @@ namespace LorraTec
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // Fixed sixteen-byte interface ID for this provider's event connection point; the
             // IGXEvents_SinkHelper instances given to Advise are registered against it.
-            System.Guid CLSID_IGXEvents = new System.Guid(new byte[] {
+            System.Guid IID_IGXEvents = new System.Guid(new byte[] {
                                                                          0x91, 
                                                                          0xfe, 
                                                                          0x11, 
@@ -622,10 +622,10 @@ namespace LorraTec
                                                                          0x98 } );
 
             // Find the right connection point.
-            m_ConnectionPointContainer.FindConnectionPoint( ref CLSID_IGXEvents, out tempConnectionPoint );
+            m_ConnectionPointContainer.FindConnectionPoint( ref IID_IGXEvents, out tempConnectionPoint );
             // Once this is set, later add_ calls reuse this connection point until the last helper
             // is removed.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
 
             // A fresh empty list each time, started again after every full release.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

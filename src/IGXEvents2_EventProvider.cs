@@ -18,11 +18,11 @@ namespace LorraTec
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // IGXEvents2 declares no IID of its own, so its connection point is found by the one
             // the runtime gives the interface.
-            System.Guid CLSID_IGXEvents2 = typeof( IGXEvents2 ).GUID;
+            System.Guid IID_IGXEvents2 = typeof( IGXEvents2 ).GUID;
 
             // Find the right connection point.
-            m_ConnectionPointContainer.FindConnectionPoint( ref CLSID_IGXEvents2, out tempConnectionPoint );
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint( ref IID_IGXEvents2, out tempConnectionPoint );
+            m_ConnectionPoint = tempConnectionPoint;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
